@@ -46,7 +46,7 @@ public class fly : MonoBehaviour {
 		if (col.gameObject.tag == "enemy"){
 
 	
-			rend.color = new Color (255f,255f,255f);
+			rend.color = new Color (1f,1f,1f);
 			Debug.Log ("YESS");
 		}
 	}
