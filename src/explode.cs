@@ -21,6 +21,7 @@ public class explode : MonoBehaviour {
 			yield return new WaitForSeconds (0.1f);
 			Renderer rend = GetComponent<Renderer>();
 			rend.enabled = false;
+			GetComponent<Collider2D>().enabled = false;
 
 			yield return new WaitForSeconds(1f);
 		

@@ -25,7 +25,7 @@ public class Transform {
 	public void Translate(Vector3 v) => Debug.Log(position = new(position.x + v.x, position.y + v.y));
 }
 public class Renderer {
-	public bool enabled { set => Debug.Log($"shown {value}"); }
+	public bool enabled { set => Debug.Log($"{GetType().Name} {value}"); }
 }
 public class SpriteRenderer {
 	public Color color { set => Debug.Log(value); }
@@ -39,7 +39,9 @@ public class ParticleSystem {
 public record GameObject(string name, string tag = "") {
 	public bool destroyed;
 }
-public record Collider2D(GameObject gameObject);
+public class Collider2D : Renderer {
+	public GameObject gameObject;
+}
 public record Collision2D(GameObject gameObject);
 public class MonoBehaviour {
 	public GameObject gameObject;
