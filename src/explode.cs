@@ -19,8 +19,7 @@ public class explode : MonoBehaviour {
 
 			// Hidden after 0.1 s, then destroyed 1 s later.
 			yield return new WaitForSeconds (0.1f);
-			Renderer rend = GetComponent<Renderer>();
-			rend.enabled = false;
+			GetComponent<Renderer>().enabled = false;
 			GetComponent<Collider2D>().enabled = false;
 
 			yield return new WaitForSeconds(1f);
